@@ -17,6 +17,8 @@ using System.Threading.Tasks;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 
+using PermissionStatus = Plugin.Permissions.Abstractions.PermissionStatus;
+
 namespace QuameNo
 {
     /// <summary>
@@ -292,7 +294,7 @@ namespace QuameNo
         }
 
         public static bool HasValidInternet(Page page = null) =>
-            Connectivity.NetworkAccess.Equals(NetworkAccess.Internet);
+            DependencyService.Get<ICheckConnectivity>().NetworkAccess.Equals(NetworkAccess.Internet);
 
         public static async Task<VersionStatus> IsValidVersion()
         {

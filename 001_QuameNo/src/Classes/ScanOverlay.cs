@@ -25,6 +25,45 @@ namespace QuameNo.Classes
         bool flashOn;
         bool iPhoneX => DependencyService.Get<ICheckPlatform>().IsRunningIPhoneX();
 
+        /// <summary>
+        /// Lays out the top and bottom text, the quit button that closes the scanner, and the
+        /// flash button when the camera has a flash.
+        /// </summary>
+        public ScanOverlay(INavigation mNav, string mTopText, string mBottomText, bool hasFlash)
+        {
+            TopText = mTopText;
+            BottomText = mBottomText;
+            ShowFlashButton = hasFlash;
+
+            RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
+            RowDefinitions.Add(new RowDefinition { Height = GridLength.Star });
+            RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
+            Padding = new Thickness(10, iPhoneX ? 40 : 10, 10, 10);
+
+            topText = new Label { Text = mTopText, TextColor = Color.White, HorizontalTextAlignment = TextAlignment.Center };
+            botText = new Label { Text = mBottomText, TextColor = Color.White, HorizontalTextAlignment = TextAlignment.Center };
+
+            quit = new Button { Text = "Quit", ClassId = "Quit" };
+            quit.Clicked += async (s, e) => await mNav.PopModalAsync();
+
+            flash = new Button { Text = "Flash", ClassId = "Flash", IsVisible = hasFlash, Command = FlashCommand as Command };
+            flash.Clicked += (s, e) =>
+            {
+                flashOn = !flashOn;
+                FlashButtonClicked?.Invoke(flash, e);
+            };
+
+            Children.Add(topText, 0, 0);
+            Children.Add(new StackLayout
+            {
+                Orientation = StackOrientation.Horizontal,
+                HorizontalOptions = LayoutOptions.Center,
+                Children = { quit, flash }
+            }, 0, 2);
+            Children.Add(botText, 0, 1);
+            botText.VerticalOptions = LayoutOptions.End;
+        }
+
         public Button GetTorchButton()
         {
             return flash;

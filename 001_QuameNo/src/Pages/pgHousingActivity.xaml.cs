@@ -12,35 +12,11 @@ using Telerik.XamarinForms.Input;
 #pragma warning disable CS0414
 #pragma warning disable IDE0051
 namespace QuameNo.Pages {
-    [global::Xamarin.Forms.Xaml.XamlFilePathAttribute("Pages\\pgHousingActivity.xaml")]
     [global::Xamarin.Forms.Xaml.XamlCompilationAttribute(global::Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
     public partial class pgHousingActivity : global::Xamarin.Forms.ContentPage {
         
         private const String TAG = "pgHousingActivity.TAG";
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Forms.Build.Tasks.XamlG", "0.0.0.0")]
-        private global::Xamarin.Forms.StackLayout MainStack;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Forms.Build.Tasks.XamlG", "0.0.0.0")]
-        private global::Telerik.XamarinForms.Input.RadAutoCompleteView input_Activity;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Forms.Build.Tasks.XamlG", "0.0.0.0")]
-        private global::Telerik.XamarinForms.Input.RadAutoCompleteView input_Location;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Forms.Build.Tasks.XamlG", "0.0.0.0")]
-        private global::Xamarin.Forms.Editor input_Comments;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Forms.Build.Tasks.XamlG", "0.0.0.0")]
-        private global::Xamarin.Forms.StackLayout stack_IncludePhoto;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Forms.Build.Tasks.XamlG", "0.0.0.0")]
-        private global::Xamarin.Forms.Switch switch_ContinuousScanning;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Forms.Build.Tasks.XamlG", "0.0.0.0")]
-        private global::Xamarin.Forms.ListView ResultsList;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Forms.Build.Tasks.XamlG", "0.0.0.0")]
-        private global::Xamarin.Forms.Button btn_Clear;
 
         List<global::BRILELIN.JMS.PocketJMS3.clsHousingLogResponse> ResultsLog = new List<global::BRILELIN.JMS.PocketJMS3.clsHousingLogResponse>();
 
@@ -224,8 +200,7 @@ namespace QuameNo.Pages {
             global::QuameNo.Utilities.SoundUtil.PlaySound(global::QuameNo.Utilities.SoundUtil.Sound.Pass);
 
 
-            var overlay = new global::QuameNo.Controls.ScanOverlay() as global::QuameNo.Classes.ScanOverlay;
-            await overlay.InitViewAsync("Housing");
+            var overlay = await global::QuameNo.Classes.ScanOverlay.New(Navigation, "Housing Activity", "Scan an Activity, then a Location");
 
             var scanPage = new global::ZXing.Net.Mobile.Forms.ZXingScannerPage(null, overlay);
 
@@ -245,7 +220,7 @@ namespace QuameNo.Pages {
             }
 
             // Define callback that fires when the overlay's toggle button is clicked    
-            overlay.btnToggleTorch.Clicked += (a, b) => scanPage.ToggleTorch();
+            overlay.FlashButtonClicked += (a, b) => scanPage.ToggleTorch();
 
 
             scanPage.OnScanResult += barcode =>

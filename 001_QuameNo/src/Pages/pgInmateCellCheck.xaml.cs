@@ -193,7 +193,7 @@ namespace QuameNo.Pages
 			}
 		}
 
-		private void ScanBarcode(object sender, EventArgs e)
+		private async void ScanBarcode(object sender, EventArgs e)
 		{
 			try
 			{
@@ -202,16 +202,15 @@ namespace QuameNo.Pages
 					AutoRotate = true,
 					DisableAutofocus = false,
 					CameraResolutionSelector = Helpers.ResolutionSelectorHelper.HighestAvailable
-				}, overlay: new QuameNo.Classes.ScanOverlay(Globals.gIsDevMode).AddFlashButton())
+				}, overlay: await ScanOverlay.New(Navigation, "Inmate Cell Check", "Scan a Check Type, a Status, a Booking Number or a Housing Location"))
 				{
 					IsScanning = false
 				};
 
-				((ScanOverlay)scanPage.CustomOverlay).Reticle.Source = "ScanReticle.png";
-				((ScanOverlay)scanPage.CustomOverlay).Flash.Source = "flash.png";
-				((ScanOverlay)scanPage.CustomOverlay).Flash.HeightRequest = 50;
-				((ScanOverlay)scanPage.CustomOverlay).Flash.WidthRequest = 50;
-				((ScanOverlay)scanPage.CustomOverlay).FlashClicked += (a, b) => scanPage.ToggleTorch();
+				((ScanOverlay)scanPage.Overlay).GetTorchButton().ImageSource = "flash.png";
+				((ScanOverlay)scanPage.Overlay).GetTorchButton().HeightRequest = 50;
+				((ScanOverlay)scanPage.Overlay).GetTorchButton().WidthRequest = 50;
+				((ScanOverlay)scanPage.Overlay).FlashButtonClicked += (a, b) => scanPage.ToggleTorch();
 
 				// The scan callback may run off the UI thread, so every UI change and navigation
 				// below is marshalled through BeginInvokeOnMainThread.

@@ -223,9 +223,8 @@ namespace QuameNo.Pages
 
                 if (ContinuousScanning)
                 {
-                    // Camera permission is asked for only when continuous scanning is on. The
-                    // dev-mode flag is passed through to the request.
-                    bool permissionGranted = await AppPermissions.RequestCameraPermissionAsync(Globals.gIsDevMode == true);
+                    // Camera permission is asked for only when continuous scanning is on.
+                    bool permissionGranted = await Globals.HasCameraPermission();
                     if (!permissionGranted)
                     {
                         await Alert.Show("Permission Error", "This form needs access to the camera to function properly.", "Ok");
@@ -237,10 +236,10 @@ namespace QuameNo.Pages
                 {
                     var scanPage = new ZXingScannerPage();
 
-                    var scanner = (IODManager)DependencyService.Get<IOverlayDependant>().ProvideInstance();
-                    scanner.SetOverlay((ScanOverlay)await scanPage.NewInstance());
+                    var overlay = await ScanOverlay.New(Navigation, "Inmate Movement", "Scan an Activity, a Location or a Booking Number");
+                    scanPage.Overlay = overlay;
 
-                    scanPage.FlashButtonTapped += (bSender, bE) => scanPage.ToggleTorch();
+                    overlay.FlashButtonClicked += (bSender, bE) => scanPage.ToggleTorch();
 
                     // The scan callback does its UI work through Device.BeginInvokeOnMainThread,
                     // because navigation, sounds and control updates must run on the main thread.

@@ -139,14 +139,10 @@ namespace QuameNo.Pages {
 								AutoRotate = true,
 								TryHarder = true
 							});
-			var overlay = new ScanOverlay {
-				TorchEnabled = Globals.gDeviceHasTorch
+			var overlay = await ScanOverlay.New(Navigation, "Inmate Search", "Scan a Booking Number");
+			overlay.FlashButtonClicked += (a, b) => {
+				scanPage.ToggleTorch();
 			};
-			if (Globals.gDeviceHasTorch) {
-				overlay.TorchClicked += (a, b) => {
-					scanPage.ToggleTorch();
-				};
-			}
 			
 			scanPage.Overlay = overlay;
 

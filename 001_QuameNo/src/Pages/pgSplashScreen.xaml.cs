@@ -3,7 +3,6 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Xamarin.Essentials;
-using QuameNo.Models;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using QuameNo.Utilities;

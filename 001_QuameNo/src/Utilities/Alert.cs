@@ -1,5 +1,4 @@
 using QuameNo.Popup;
-using Rg.Plugins.Popup.Events;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
 using System;
@@ -17,11 +16,11 @@ namespace QuameNo.Utilities
         /// <summary>
         /// Completes once the popup is pushed, not when the user closes it.
         /// </summary>
-        public static async Task Show(string title, string message, string cancel, bool dismissOnBGClick = true)
+        public static async Task Show(string title, string message, string closeButtonText = "Ok", bool dismissOnBGClick = true)
         {
             Logger.Output("Displaying a detail popup.", Alert.TAG);
             PopupBase popup = new PopupBase(new popAlert(title, message,
-            cancel, "", dismissOnBGClick));
+            closeButtonText, "", dismissOnBGClick));
 
             await PopupNavigation.Instance.PushAsync(popup);
         }

@@ -4,7 +4,8 @@ using System.Threading.Tasks;
 using Xamarin.Essentials;
 using BRILELIN.JMS.PocketJMS3;
 using Rg.Plugins.Popup.Services;
-using QuameNo.ViewModel.Popup;
+using QuameNo.Interfaces;
+using Xamarin.Forms;
 
 namespace QuameNo.Utilities
 {
@@ -15,6 +16,10 @@ namespace QuameNo.Utilities
     public static class IOUtil
     {
         private const string TAG = "IOUtil.TAG";
+
+        // Essentials' SecureStorage needs a platform, so the calls below go to the one the
+        // platform registers.
+        private static ISecureStorage SecureStorage => DependencyService.Get<ISecureStorage>();
 
         /// <summary>
         /// These keys are the stored identities of the settings. Renaming one orphans the value
