@@ -1,5 +1,6 @@
 // Stand-in for the Rg.Plugins.Popup package, which no registry here serves: the popup stack.
 // Pushing and popping send Appearing/Disappearing and run the page's animation hooks.
+using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Rg.Plugins.Popup.Pages;
@@ -14,6 +15,11 @@ namespace Rg.Plugins.Popup.Services
         private readonly List<PopupPage> mStack = new List<PopupPage>();
 
         /// <summary>
+        /// Raised once a popup is on the stack.
+        /// </summary>
+        public event EventHandler<PopupPage> Pushed;
+
+        /// <summary>
         /// Bottom first, top last.
         /// </summary>
         public IReadOnlyList<PopupPage> PopupStack => mStack.AsReadOnly();
@@ -24,6 +30,7 @@ namespace Rg.Plugins.Popup.Services
             page.Parent = Application.Current;
             mStack.Add(page);
             page.SendAppearing();
+            Pushed?.Invoke(this, page);
             if (animate)
             {
                 await page.AppearingAnimationEnd();

@@ -3,7 +3,6 @@ using System.IO;
 using System.Net;
 using System.Net.Http;
 using System.Runtime.Serialization;
-using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 
@@ -30,7 +29,8 @@ namespace QuameNo.Utilities
 
             try
             {
-                var content = new StringContent(Serialize(data), Encoding.UTF8, "application/xml");
+                var content = new ByteArrayContent(Serialize(data));
+                content.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue("application/xml");
 
                 using (HttpResponseMessage response = await mClient.PostAsync(url, content))
                 {
@@ -82,16 +82,13 @@ namespace QuameNo.Utilities
             return false;
         }
 
-        private static string Serialize(object data)
+        private static byte[] Serialize(object data)
         {
-            var builder = new StringBuilder();
-
-            using (var writer = System.Xml.XmlWriter.Create(builder))
+            using (var stream = new MemoryStream())
             {
-                new DataContractSerializer(data.GetType()).WriteObject(writer, data);
+                new DataContractSerializer(data.GetType()).WriteObject(stream, data);
+                return stream.ToArray();
             }
-
-            return builder.ToString();
         }
     }
 }
