@@ -225,9 +225,10 @@ namespace QuameNo.Pages {
 
             scanPage.OnScanResult += barcode =>
             {
-                // Stops the scanner from reporting more frames while this result is handled.
-                // Without this, one barcode held in view could be read several times.
-                scanPage.IsScanning = false;
+                // Stops the scanner from reporting more frames while this result is handled,
+                // unless continuous mode keeps it open for the next barcode; there
+                // DelayBetweenContinuousScans keeps one barcode from being read several times.
+                scanPage.IsScanning = ContinuousScanning;
 
 
                 var response = new global::QuameNo.Classes.BarcodeResponse(barcode.Text);

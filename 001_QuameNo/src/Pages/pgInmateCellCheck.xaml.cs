@@ -216,9 +216,9 @@ namespace QuameNo.Pages
 				// below is marshalled through BeginInvokeOnMainThread.
 				scanPage.OnScanResult += (barcode) => {
 
-					// Scanning stops on each result, including in continuous mode where the
-					// scanner page stays open.
-					scanPage.IsScanning = false;
+					// Scanning stops on each result, except in continuous mode, where the
+					// scanner page stays open for the next barcode.
+					scanPage.IsScanning = ContinuousScanning;
 					BarcodeResponse response = new BarcodeResponse(barcode.Text);
 
 					switch (response.BarcodeType)

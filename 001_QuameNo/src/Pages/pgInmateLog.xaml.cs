@@ -150,7 +150,8 @@ namespace QuameNo.Pages
 
                 scanPage.OnScanResult += (barcode) =>
                 {
-                    scanPage.IsScanning = false;
+                    // In continuous mode the scanner keeps reading while it stays open.
+                    scanPage.IsScanning = ContinuousScanning;
 
                     var response = new BarcodeResponse(barcode.Text);
 

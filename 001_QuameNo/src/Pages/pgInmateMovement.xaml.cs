@@ -245,8 +245,8 @@ namespace QuameNo.Pages
                     // because navigation, sounds and control updates must run on the main thread.
                     scanPage.OnScanResult += (barcode) =>
                     {
-                        //Pause the scanner
-                        scanPage.IsScanning = false;
+                        //Pause the scanner, unless it stays open for the next barcode
+                        scanPage.IsScanning = ContinuousScanning;
 
                         var response = new BarcodeResponse(barcode.Text);
 
