@@ -10,7 +10,7 @@ using Xamarin.Forms;
 namespace QuameNo.Utilities
 {
     /// <summary>
-    /// Static class over Xamarin.Essentials SecureStorage. Every method catches its own exceptions
+    /// Static class over the platform's secure storage. Every method catches its own exceptions
     /// and reports failure through its return value, so callers never see a storage exception.
     /// </summary>
     public static class IOUtil
