@@ -46,7 +46,7 @@ namespace QuameNo.Classes
             quit = new Button { Text = "Quit", ClassId = "Quit" };
             quit.Clicked += async (s, e) => await mNav.PopModalAsync();
 
-            flash = new Button { Text = "Flash", ClassId = "Flash", IsVisible = hasFlash, Command = FlashCommand as Command };
+            flash = new Button { Text = "Flash", ClassId = "Flash", IsVisible = hasFlash };
             flash.Clicked += (s, e) =>
             {
                 flashOn = !flashOn;
