@@ -72,7 +72,7 @@ namespace BRILELIN.JMS.PocketJMS3
         /// Has rights to update.
         /// </summary>
         [DataMember]
-        public object Update
+        public bool Update
         {
             get { return _Update; }
             set { _Update = Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(value); }

@@ -1,3 +1,6 @@
+using System.IO;
+using System.Runtime.Serialization;
+using System.Text;
 using BRILELIN.JMS.PocketJMS3;
 using Xunit;
 
@@ -51,6 +54,19 @@ namespace QuameNo.Tests
 
             Assert.Equal(new[] { "1002", "1001" }, users.GetList());
             Assert.Equal("1001 - Smith, John", users[1].ToString());
+        }
+
+        [Fact]
+        public void UpdateRightReadsLikeTheOtherRights()
+        {
+            const string xml = "<clsSecurityAuthorization xmlns=\"http://schemas.datacontract.org/2004/07/BRILELIN.JMS.PocketJMS3\">" +
+                "<Access>true</Access><Add>false</Add><Delete>false</Delete><ObjectName>pgInmateMovement</ObjectName>" +
+                "<Read>true</Read><Update>true</Update></clsSecurityAuthorization>";
+
+            var rights = (clsSecurityAuthorization)new DataContractSerializer(typeof(clsSecurityAuthorization))
+                .ReadObject(new MemoryStream(Encoding.UTF8.GetBytes(xml)));
+
+            Assert.True(rights.Update);
         }
     }
 }
