@@ -66,6 +66,18 @@ namespace QuameNo.Tests
         }
 
         [Fact]
+        public void FailedLogonRequestShowsAnErrorAndFreesThePage()
+        {
+            using var harness = new Harness(changeData: data => data.Users = null);
+
+            string screen = harness.LogIn();
+
+            Assert.Contains("Unknown Error!", screen);
+            Assert.DoesNotContain("-- popup IndicatorBase --", screen);
+            Assert.Contains("button btn_Submit: Submit\n", screen);
+        }
+
+        [Fact]
         public void MenuRefreshAboutAndLogOut()
         {
             using var harness = new Harness();

@@ -71,10 +71,12 @@ namespace QuameNo.Tests
             using var harness = OpenPage("Inmate Cell Check");
             Scan(harness, "ICCT.41");
             Scan(harness, "ICCS.52");
+            harness.Phone.Run("toggle switch_ContinuousScanning");
 
             Scan(harness, "B1002");
-            Scan(harness, "IHL.31");
-            string rows = Scan(harness, "B7777");
+            harness.Phone.Run("scan IHL.31");
+            harness.Phone.Run("scan B7777");
+            string rows = harness.Phone.Run("tap Quit");
 
             Assert.Contains("| FAILED | B7777: BOOKING NUMBER NOT FOUND", rows);
             Assert.Contains("| 2 INMATES | A POD | STANDARD - SLEEPING", rows);
@@ -91,10 +93,12 @@ namespace QuameNo.Tests
             Assert.Contains("autocomplete input_Location: \"A POD\"", Scan(harness, "HAL.71"));
             Assert.Empty(harness.Service.Entries);
             Scan(harness, "HAA.61");
+            harness.Phone.Run("toggle switch_ContinuousScanning");
             Scan(harness, "HAL.71");
             // The service drops B POD after the app loaded its tables, so it refuses that entry.
             data.Tables.Remove(data.Tables.Single(t => t.TableName == "HOUSING-LOCATION3" && t.Code == "B POD"));
-            string rows = Scan(harness, "HAL.72");
+            harness.Phone.Run("scan HAL.72");
+            string rows = harness.Phone.Run("tap Quit");
 
             Assert.Contains("| FAILED | B POD: UNKNOWN LOCATION", rows);
             Assert.Contains("| A POD | HEADCOUNT", rows);
@@ -121,6 +125,34 @@ namespace QuameNo.Tests
 
             Assert.Contains(toast, screen);
             Assert.Empty(harness.Service.Entries);
+        }
+
+        [Theory]
+        [InlineData("Inmate Movement", "MOVEMENT-CODE", "type input_Activity arrived", "type input_Location yard")]
+        [InlineData("Inmate Cell Check", "CELL-CHECK-TYPE", "type input_CheckType standard", "type input_Status ok")]
+        [InlineData("Housing Activity", "HOUSING-ACTIVITY-LOG", "type input_Activity headcount", "")]
+        public void TableRowWithoutCodeFailsTheCheckAndSendsNothing(string page, string table, string fill1, string fill2)
+        {
+            using var harness = OpenPage(page, data => data.Tables.Add(new BRILELIN.JMS.PocketJMS3.clsTableData { TableName = table, rid = "99" }));
+            harness.Phone.Run(fill1);
+            harness.Phone.Run(fill2);
+
+            Assert.Contains("toast (Bottom): An unknown error has occurred", Scan(harness, page == "Housing Activity" ? "HAL.71" : "B1001"));
+            Assert.Empty(harness.Service.Entries);
+        }
+
+        [Theory]
+        [InlineData("Inmate Log")]
+        [InlineData("Inmate Movement")]
+        public void ScanningAsksForTheCamera(string page)
+        {
+            using var harness = OpenPage(page);
+            harness.Phone.Device.CameraAccess = false;
+
+            string screen = harness.Phone.Run("tap Scan");
+
+            Assert.Contains("Permission Required!", screen);
+            Assert.DoesNotContain("ZXingScannerPage", screen);
         }
 
         [Fact]

@@ -61,6 +61,22 @@ namespace QuameNo.Tests
         }
 
         [Fact]
+        public void FailedDetailRequestLeavesNoIndicator()
+        {
+            JmsData data = null;
+            using var harness = new Harness(changeData: d => data = d);
+            harness.LogIn();
+            harness.Phone.Run("tap Inmate Search");
+            harness.Phone.Run("type input_LastName roe");
+            harness.Phone.Run("tap Search");
+            // The inmate is released between the search and the tap.
+            data.Inmates.RemoveAll(i => i.BookingNumber == "B1002");
+
+            Assert.Contains("An unknown error has occurred.", harness.Phone.Run("row list_SearchResults_WithPhoto 0"));
+            Assert.DoesNotContain("-- popup", harness.Phone.Run("tap Ok"));
+        }
+
+        [Fact]
         public void BarcodePrefixesLookUpTheirTableRow()
         {
             using var harness = new Harness(withService: false);

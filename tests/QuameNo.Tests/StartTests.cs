@@ -31,6 +31,16 @@ namespace QuameNo.Tests
         }
 
         [Fact]
+        public void UnreadableStorageKeepsHttpsOn()
+        {
+            using var harness = new Harness(withService: false);
+            System.IO.File.WriteAllText(harness.StorageFile, "restored from another device");
+            harness.Phone.Start();
+
+            Assert.Contains("switch switch_ToggleHTTPs: on", harness.Phone.Run("tap Settings"));
+        }
+
+        [Fact]
         public void StoredAddressWithNoServerGivesServerError()
         {
             using var harness = new Harness(withService: false);

@@ -137,9 +137,7 @@ namespace QuameNo.Classes
                 return;
             }
 
-            // Only a Xamarin.Forms Command is forwarded; any other ICommand implementation becomes
-            // null on the button.
-            control.flash.Command = newValue as Command;
+            control.flash.Command = (ICommand)newValue;
         }
     }
 }

@@ -101,6 +101,7 @@ namespace QuameNo.Pages {
             {
                 Logger.Output(ex.StackTrace, "");
                 msg = "An unknown error has occurred";
+                blnResult = false;
             }
 
             return blnResult;
@@ -155,7 +156,6 @@ namespace QuameNo.Pages {
                     };
 
                     var response = (global::BRILELIN.JMS.PocketJMS3.clsHousingLogResponse)await global::QuameNo.Utilities.ServerUtil.SendXML("HousingLog", request, typeof(global::BRILELIN.JMS.PocketJMS3.clsHousingLogResponse));
-                    global::QuameNo.Utilities.SoundUtil.PlaySoundFor(response.Success);
                     global::QuameNo.Utilities.SoundUtil.PlaySoundFor(response.Success);
 
 

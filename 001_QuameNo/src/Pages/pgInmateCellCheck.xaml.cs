@@ -106,9 +106,9 @@ namespace QuameNo.Pages
 			catch (Exception ex)
 			{
 				Logger.Output(ex.StackTrace);
-				// isValid is still true on this path, so a thrown exception here does not block
-				// the transaction.
+				// A thrown exception blocks the transaction, with msg as its toast.
 				msg = "An unknown error has occurred";
+				isValid = false;
 			}
 
 			return isValid;

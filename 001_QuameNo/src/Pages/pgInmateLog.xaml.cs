@@ -138,7 +138,7 @@ namespace QuameNo.Pages
         {
             try
             {
-                if (ContinuousScanning && !await Globals.HasCameraPermission())
+                if (!await Globals.HasCameraPermission())
                 {
                     return;
                 }

@@ -123,6 +123,7 @@ namespace QuameNo.Pages
             {
                 Logger.Output(e.StackTrace, "");
                 msg = "An unknown error has occurred";
+                result = false;
             }
 
             return result;
@@ -221,15 +222,12 @@ namespace QuameNo.Pages
             {
                 var allow = true;
 
-                if (ContinuousScanning)
+                // Camera permission is asked for before every scan.
+                bool permissionGranted = await Globals.HasCameraPermission();
+                if (!permissionGranted)
                 {
-                    // Camera permission is asked for only when continuous scanning is on.
-                    bool permissionGranted = await Globals.HasCameraPermission();
-                    if (!permissionGranted)
-                    {
-                        await Alert.Show("Permission Error", "This form needs access to the camera to function properly.", "Ok");
-                        allow = false;
-                    }
+                    await Alert.Show("Permission Error", "This form needs access to the camera to function properly.", "Ok");
+                    allow = false;
                 }
 
                 if (allow)

@@ -70,7 +70,7 @@ namespace QuameNo.Pages
 
                 // The check only runs when the caller has not already supplied a result; otherwise
                 // the stored InitializationResult is shown as is.
-                if (!IsInitialized && string.IsNullOrWhiteSpace(InitializationResult.ToString()))
+                if (!IsInitialized)
                 {
                     await Indicator.Show("Contacting Server...", true);
                     // The startup check uses a 10000 timeout, half the 20000 used on Submit.
@@ -83,8 +83,8 @@ namespace QuameNo.Pages
                     HandleValidityCheck(this.InitializationResult);
                 #endregion
 
-                // Cleared only after HandleValidityCheck has queued its dialog, so the default
-                // case there can still see the first appearance when it runs on the main thread.
+                // Cleared only after HandleValidityCheck has queued its dialog; the default case
+                // there reads the flag as it was when the dialog was queued.
                 IsFirstAppearance = false;
 
                 if (Globals.gIsDevMode)
@@ -155,6 +155,7 @@ namespace QuameNo.Pages
         void HandleValidityCheck(ValidityResult result)
         {
             Logger.Output($"Handling Validity Result: {result.ToString()}", TAG);
+            bool firstAppearance = IsFirstAppearance;
 
             if(result.Equals(ValidityResult.Success))
             {
@@ -201,7 +202,7 @@ namespace QuameNo.Pages
                     // Reached for results with no dialog of their own; focus goes to the user name
                     // only on the first appearance.
                     default:
-                        if (IsFirstAppearance)
+                        if (firstAppearance)
                             input_Username.Focus();
                         break;
                 }
@@ -312,6 +313,9 @@ namespace QuameNo.Pages
                     catch (Exception ex)
                     {
                         ex.PrintStackTrace(TAG);
+                        ToggleButtons(true);
+                        await Indicator.Dismiss();
+                        this.HandleValidityCheck(ValidityResult.Unknown);
                     }
                     break;
             }

@@ -128,6 +128,7 @@ namespace QuameNo.Pages {
 			}
 			catch (Exception ex) {
 				ex.PrintStackTrace(TAG);
+				await Indicator.Dismiss();
 				await Alert.Show("Error", "An unknown error has occurred." +
 					"\n\nPlease contact your system administrator." +
 					"\n\n" + Codes.GetMessage(Codes.ErrorCode.Unknown), "Ok");

@@ -86,15 +86,15 @@ namespace QuameNo.Pages
 
         private void input_ServerURL_TextChanged(object sender, TextChangedEventArgs e)
         {
-            if (e.NewTextValue.Contains("http://"))
+            if (e.NewTextValue.TrimStart().StartsWith("http://"))
             {
-                ServerURL = e.NewTextValue.Remove(0, 7);
+                ServerURL = e.NewTextValue.TrimStart().Remove(0, 7);
                 // The switch is only synced off iOS, where its row is shown.
                 if (!Device.RuntimePlatform.Equals("iOS")) switch_ToggleHTTPs.IsToggled = UseHTTPS = false;
             }
-            else if (e.NewTextValue.Contains("https://"))
+            else if (e.NewTextValue.TrimStart().StartsWith("https://"))
             {
-                ServerURL = e.NewTextValue.Remove(0, 8);
+                ServerURL = e.NewTextValue.TrimStart().Remove(0, 8);
                 if (!Device.RuntimePlatform.Equals("iOS")) switch_ToggleHTTPs.IsToggled = UseHTTPS = true;
             }
             else ServerURL = e.NewTextValue;

@@ -32,7 +32,7 @@ namespace QuameNo.Popup
 
         protected override Task OnDisappearingAnimationBeginAsync()
         {
-            return Content.FadeTo(1.0, 125);
+            return Content.FadeTo(0.0, 125);
         }
 
         protected override bool OnBackButtonPressed()

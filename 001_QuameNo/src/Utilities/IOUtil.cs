@@ -98,8 +98,8 @@ namespace QuameNo.Utilities
         }
 
         /// <summary>
-        /// Missing or unparseable stored text yields true, so HTTPS is on until a value is saved. A
-        /// storage exception yields false instead, so the two failure paths disagree.
+        /// Missing or unparseable stored text, or a storage exception, yields true, so HTTPS is on
+        /// until a value is saved.
         /// </summary>
         public static async Task<bool> LoadLocalHTTPS()
         {
@@ -115,7 +115,7 @@ namespace QuameNo.Utilities
             {
                 e.PrintStackTrace(TAG);
             }
-            return false;
+            return true;
         }
 
         /// <summary>

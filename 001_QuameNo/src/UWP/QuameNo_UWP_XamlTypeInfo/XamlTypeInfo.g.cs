@@ -74,7 +74,11 @@ namespace QuameNo.UWP.QuameNo_UWP_XamlTypeInfo
                     ((global::Windows.UI.Xaml.Markup.XamlUserType)xamlType).AddEnumValue("Inside", Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelLocation.Inside);
                     break;
                 case 11: // Windows.UI.Xaml.HorizontalAlignment
-                    xamlType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.ValueType"));
+                    xamlType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                    ((global::Windows.UI.Xaml.Markup.XamlUserType)xamlType).AddEnumValue("Left", Windows.UI.Xaml.HorizontalAlignment.Left);
+                    ((global::Windows.UI.Xaml.Markup.XamlUserType)xamlType).AddEnumValue("Center", Windows.UI.Xaml.HorizontalAlignment.Center);
+                    ((global::Windows.UI.Xaml.Markup.XamlUserType)xamlType).AddEnumValue("Right", Windows.UI.Xaml.HorizontalAlignment.Right);
+                    ((global::Windows.UI.Xaml.Markup.XamlUserType)xamlType).AddEnumValue("Stretch", Windows.UI.Xaml.HorizontalAlignment.Stretch);
                     break;
                 case 12:
                     xamlType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
