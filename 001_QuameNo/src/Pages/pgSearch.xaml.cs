@@ -210,10 +210,10 @@ namespace QuameNo.Pages {
 						// add photos to the tiles
 						foreach (var i in Globals.gInmateCollection) {
 							// Each result gets an Image whose Source is bound through
-							// ByteToImageConverter to the item's own "Image" path, set up in a
+							// ByteToImageConverter to the item's own "Photo" bytes, set up in a
 							// loop over the returned collection.
-							var binding = new Binding("Image",
-								BindingMode.Default, new ByteToImageConverter());
+							var binding = new Binding("Photo",
+								BindingMode.Default, new ByteToImageConverter(), source: i);
 							i.Image = new Image();
 							((Image)i.Image).SetBinding(Image.SourceProperty, binding);
 						}
