@@ -75,7 +75,7 @@ namespace BRILELIN.JMS.PocketJMS3
         public bool Update
         {
             get { return _Update; }
-            set { _Update = Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(value); }
+            set { _Update = value; }
         }
         /// <summary>
         /// Has rights to delete.
