@@ -1,24 +1,26 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using BRILELIN.JMS.PocketJMS3;
+using QuameNo.Classes;
+using QuameNo.Interfaces;
+using QuameNo.Utilities;
 using Xamarin.Forms;
+using Xamarin.Forms.PlatformConfiguration;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
+using Xamarin.Forms.Xaml;
 using Telerik.XamarinForms.Input;
+using Telerik.XamarinForms.Input.AutoComplete;
+using ZXing.Net.Mobile.Forms;
 
-#pragma warning disable CS0108
-#pragma warning disable CS0162
-#pragma warning disable CS1998
-#pragma warning disable CS0219
-#pragma warning disable CS0414
-#pragma warning disable IDE0051
 namespace QuameNo.Pages {
-    [global::Xamarin.Forms.Xaml.XamlCompilationAttribute(global::Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
-    public partial class pgHousingActivity : global::Xamarin.Forms.ContentPage {
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class pgHousingActivity : ContentPage {
         
-        private const String TAG = "pgHousingActivity.TAG";
+        private const string TAG = "pgHousingActivity.TAG";
         
 
-        List<global::BRILELIN.JMS.PocketJMS3.clsHousingLogResponse> ResultsLog = new List<global::BRILELIN.JMS.PocketJMS3.clsHousingLogResponse>();
+        List<clsHousingLogResponse> ResultsLog = new List<clsHousingLogResponse>();
 
         string mActivity { get; set; } = string.Empty;
         string mLocation { get; set; } = string.Empty;
@@ -29,16 +31,16 @@ namespace QuameNo.Pages {
         {
 
             InitializeComponent();
-            ResultsList.ItemTemplate = new global::Xamarin.Forms.DataTemplate(CreateResultCell);
+            ResultsList.ItemTemplate = new DataTemplate(CreateResultCell);
 
             // The safe area is applied only when the platform service reports an iPhone X style
             // screen.
-            if (DependencyService.Get<global::QuameNo.Interfaces.ICheckPlatform>().IsRunningIPhoneX())
+            if (DependencyService.Get<ICheckPlatform>().IsRunningIPhoneX())
             {
-                On<global::Xamarin.Forms.PlatformConfiguration.iOS>().SetUseSafeArea(true);
+                On<iOS>().SetUseSafeArea(true);
             }
 
-            this.SizeChanged += new EventHandler(WindowSizeChanged);
+            this.SizeChanged += WindowSizeChanged;
             // Called once by hand so the margin is set before the first resize event.
             WindowSizeChanged(this, null);
 
@@ -46,8 +48,8 @@ namespace QuameNo.Pages {
             // The binding context is the page itself so the switch can bind to ContinuousScanning.
             switch_ContinuousScanning.BindingContext = this;
 
-            input_Activity.ItemsSource = global::QuameNo.Globals.gTableDataCollection.GetList("HOUSING-ACTIVITY-LOG");
-            input_Location.ItemsSource = global::QuameNo.Globals.gTableDataCollection.GetList("HOUSING-LOCATION3");
+            input_Activity.ItemsSource = Globals.gTableDataCollection.GetList("HOUSING-ACTIVITY-LOG");
+            input_Location.ItemsSource = Globals.gTableDataCollection.GetList("HOUSING-LOCATION3");
 
 
             // Comments use the Editor's own event. The activity and location boxes report through
@@ -122,13 +124,13 @@ namespace QuameNo.Pages {
         void WindowSizeChanged(object sender, EventArgs e)
         {
 
-            double width = DependencyService.Get<global::QuameNo.Interfaces.IGetWindowBounds>().GetWidth();
+            double width = DependencyService.Get<IGetWindowBounds>().GetWidth();
             // Above 575 units the side margin is 10% of the width; at or below it, 0.1w − 0.08w
             // leaves 2%. For example, 600 gives 60 on each side and 500 gives 10, so narrow
             // screens keep most of their width.
-            double newPadding = width > 575 ? width * 0.1 : 0.1 * width - 0.1 * width * 0.8;
+            double margin = width > 575 ? width * 0.1 : 0.1 * width - 0.1 * width * 0.8;
 
-            MainStack.Margin = new Thickness(newPadding, 0, newPadding, 10);
+            MainStack.Margin = new Thickness(margin, 0, margin, 10);
         }
 
 
@@ -144,19 +146,19 @@ namespace QuameNo.Pages {
                 string msg;
                 if (FormIsValid(out msg))
                 {
-                    await global::QuameNo.Utilities.Indicator.Show("Saving Activity...");
+                    await Indicator.Show("Saving Activity...");
 
-                    var request = new global::BRILELIN.JMS.PocketJMS3.clsHousingLogRequest
+                    var request = new clsHousingLogRequest
                     {
                         Code = mActivity,
                         Location = mLocation,
                         Comment = mComments,
-                        PIN = global::QuameNo.Globals.gLogonResponse.PersonnelNumber,
-                        PINName = global::QuameNo.Globals.gLogonResponse.FormattedName()
+                        PIN = Globals.gLogonResponse.PersonnelNumber,
+                        PINName = Globals.gLogonResponse.FormattedName()
                     };
 
-                    var response = (global::BRILELIN.JMS.PocketJMS3.clsHousingLogResponse)await global::QuameNo.Utilities.ServerUtil.SendXML("HousingLog", request, typeof(global::BRILELIN.JMS.PocketJMS3.clsHousingLogResponse));
-                    global::QuameNo.Utilities.SoundUtil.PlaySoundFor(response.Success);
+                    var response = (clsHousingLogResponse)await ServerUtil.SendXML("HousingLog", request, typeof(clsHousingLogResponse));
+                    SoundUtil.PlaySoundFor(response.Success);
 
 
                     // Inserting at index 0 keeps the newest result at the top of the list.
@@ -172,12 +174,12 @@ namespace QuameNo.Pages {
 
                     // The indicator is dismissed only on success. On an exception, the catch block
                     // dismisses it if it is still showing.
-                    await global::QuameNo.Utilities.Indicator.Dismiss();
+                    await Indicator.Dismiss();
                 }
                 else
                 {
-                    global::QuameNo.Utilities.SoundUtil.PlaySound(global::QuameNo.Utilities.SoundUtil.Sound.Fail);
-                    global::QuameNo.Utilities.Messenger.ShowToast(msg, global::QuameNo.Classes.ToastLocation.Bottom);
+                    SoundUtil.PlaySound(SoundUtil.Sound.Fail);
+                    Messenger.ShowToast(msg, ToastLocation.Bottom);
                 }
             }
             catch (Exception ex)
@@ -186,8 +188,8 @@ namespace QuameNo.Pages {
 
                 // Checks IsShowing first because a validation failure or an early exception may
                 // never have shown the indicator.
-                if (global::QuameNo.Utilities.Indicator.IsShowing) await global::QuameNo.Utilities.Indicator.Dismiss();
-                await global::QuameNo.Utilities.Alert.Show("Error", "An unknown error has occurred.\nPlease check your server settings or contact your system administrator.\n\n" + global::QuameNo.Utilities.Codes.GetMessage(global::QuameNo.Utilities.Codes.ErrorCode.Unknown, true));
+                if (Indicator.IsShowing) await Indicator.Dismiss();
+                await Alert.Show("Error", "An unknown error has occurred.\nPlease check your server settings or contact your system administrator.\n\n" + Codes.GetMessage(Codes.ErrorCode.Unknown, true));
             }
         }
 
@@ -197,12 +199,12 @@ namespace QuameNo.Pages {
         /// </summary>
         async void ScanBarcode(object sender, EventArgs e)
         {
-            global::QuameNo.Utilities.SoundUtil.PlaySound(global::QuameNo.Utilities.SoundUtil.Sound.Pass);
+            SoundUtil.PlaySound(SoundUtil.Sound.Pass);
 
 
-            var overlay = await global::QuameNo.Classes.ScanOverlay.New(Navigation, "Housing Activity", "Scan an Activity, then a Location");
+            var overlay = await ScanOverlay.New(Navigation, "Housing Activity", "Scan an Activity, then a Location");
 
-            var scanPage = new global::ZXing.Net.Mobile.Forms.ZXingScannerPage(null, overlay);
+            var scanPage = new ZXingScannerPage(null, overlay);
 
             scanPage.AutoFocusInterval = 1000;
             // Continuous mode adds pauses between analysed frames and between scans so the same
@@ -231,17 +233,17 @@ namespace QuameNo.Pages {
                 scanPage.IsScanning = ContinuousScanning;
 
 
-                var response = new global::QuameNo.Classes.BarcodeResponse(barcode.Text);
+                var response = new BarcodeResponse(barcode.Text);
                 switch (response.BarcodeType)
                 {
-                    case global::QuameNo.Classes.BarcodeResponse.BarcodeTypeEnum.HousingActivityActivity:
+                    case BarcodeResponse.BarcodeTypeEnum.HousingActivityActivity:
 
                         // OnScanResult may not run on the UI thread, so the navigation and the
                         // control updates are queued on the main thread.
                         Device.BeginInvokeOnMainThread(() =>
                         {
                             Navigation.PopModalAsync(true);
-                            global::QuameNo.Utilities.SoundUtil.PlaySound(global::QuameNo.Utilities.SoundUtil.Sound.Pass);
+                            SoundUtil.PlaySound(SoundUtil.Sound.Pass);
 
                             // Writes both the control text and the backing field. Setting the text
                             // alone may raise TextChanged, but the field is set here so it never
@@ -249,7 +251,7 @@ namespace QuameNo.Pages {
                             input_Activity.Text = mActivity = response.Data;
                         });
                         break;
-                    case global::QuameNo.Classes.BarcodeResponse.BarcodeTypeEnum.HousingActivityLocation:
+                    case BarcodeResponse.BarcodeTypeEnum.HousingActivityLocation:
 
                         Device.BeginInvokeOnMainThread(() =>
                         {
@@ -261,7 +263,7 @@ namespace QuameNo.Pages {
                             if (string.IsNullOrWhiteSpace(mActivity))
                             {
                                 Navigation.PopModalAsync(true);
-                                global::QuameNo.Utilities.SoundUtil.PlaySound(global::QuameNo.Utilities.SoundUtil.Sound.Pass);
+                                SoundUtil.PlaySound(SoundUtil.Sound.Pass);
                             }
                             else
                             {
@@ -278,8 +280,8 @@ namespace QuameNo.Pages {
                             // In continuous mode an unknown barcode only signals failure, and the
                             // scanner stays open for another try.
                             if (!ContinuousScanning) Navigation.PopModalAsync(true);
-                            global::QuameNo.Utilities.SoundUtil.PlaySound(global::QuameNo.Utilities.SoundUtil.Sound.Fail);
-                            global::QuameNo.Utilities.Messenger.ShowToast("Invalid barcode detected!", global::QuameNo.Classes.ToastLocation.Bottom);
+                            SoundUtil.PlaySound(SoundUtil.Sound.Fail);
+                            Messenger.ShowToast("Invalid barcode detected!", ToastLocation.Bottom);
                         });
                         break;
                 }
@@ -297,7 +299,7 @@ namespace QuameNo.Pages {
         void ClearForm(object sender, EventArgs e)
         {
             Logger.Output("Clearing Form...");
-            if (FormHasInput) global::QuameNo.Utilities.Messenger.ShowToast("Form Cleared!", global::QuameNo.Classes.ToastLocation.Bottom);
+            if (FormHasInput) Messenger.ShowToast("Form Cleared!", ToastLocation.Bottom);
 
 
             input_Activity.Text = mActivity = string.Empty;
@@ -326,7 +328,7 @@ namespace QuameNo.Pages {
             }
         }
 
-        void AutoComplete_SuggestionSelected(object sender, global::Telerik.XamarinForms.Input.AutoComplete.SuggestionItemSelectedEventArgs e)
+        void AutoComplete_SuggestionSelected(object sender, SuggestionItemSelectedEventArgs e)
         {
             switch (((RadAutoCompleteView)sender).ClassId)
             {
@@ -350,9 +352,9 @@ namespace QuameNo.Pages {
         /// Builds a two-row cell. Time and date take column 0. Pass and Fail labels share the other
         /// cells, and only one set is visible, based on Success.
         /// </summary>
-        global::Xamarin.Forms.ViewCell CreateResultCell()
+        ViewCell CreateResultCell()
         {
-            var cellGrid = new global::Xamarin.Forms.Grid
+            var cellGrid = new Grid
             {
                 StyleId = "CellGrid",
                 Margin = new Thickness(3),
@@ -377,24 +379,24 @@ namespace QuameNo.Pages {
             AddResultLabel(cellGrid, 0, 1, 2, "Fail", "Message", "FailMessageConverter", "Status", "ResultListLabelStyle_Header");
             AddResultLabel(cellGrid, 1, 1, 2, "Fail", "Message", "FailMessageConverter", "BookingNumber", "ResultListLabelStyle_Detail");
 
-            return new global::Xamarin.Forms.ViewCell { View = cellGrid };
+            return new ViewCell { View = cellGrid };
         }
 
-        global::Xamarin.Forms.Label AddResultLabel(global::Xamarin.Forms.Grid grid, int row, int column, int columnSpan, string visibleWhen, string path, string converterKey, string converterParameter, string styleKey)
+        Label AddResultLabel(Grid grid, int row, int column, int columnSpan, string visibleWhen, string path, string converterKey, string converterParameter, string styleKey)
         {
-            var label = new global::Xamarin.Forms.Label();
-            global::Xamarin.Forms.Grid.SetRow(label, row);
-            global::Xamarin.Forms.Grid.SetColumn(label, column);
-            if (columnSpan > 1) global::Xamarin.Forms.Grid.SetColumnSpan(label, columnSpan);
+            var label = new Label();
+            Grid.SetRow(label, row);
+            Grid.SetColumn(label, column);
+            if (columnSpan > 1) Grid.SetColumnSpan(label, columnSpan);
 
             if (visibleWhen != null)
             {
                 // Visibility follows the response's Success value, with "Pass" or "Fail" passed to
                 // the converter to pick which labels show.
-                label.SetBinding(global::Xamarin.Forms.VisualElement.IsVisibleProperty, new Binding("Success", converter: new global::QuameNo.Utilities.IsVisibleConverter(), converterParameter: visibleWhen));
+                label.SetBinding(Xamarin.Forms.VisualElement.IsVisibleProperty, new Binding("Success", converter: new IsVisibleConverter(), converterParameter: visibleWhen));
             }
 
-            label.SetBinding(global::Xamarin.Forms.Label.TextProperty, new Binding(path, converter: (IValueConverter)GetResource(converterKey), converterParameter: converterParameter));
+            label.SetBinding(Label.TextProperty, new Binding(path, converter: (IValueConverter)GetResource(converterKey), converterParameter: converterParameter));
             label.Style = (Style)GetResource(styleKey);
 
             grid.Children.Add(label);
@@ -409,13 +411,7 @@ namespace QuameNo.Pages {
         {
             object value;
             if (Resources != null && Resources.TryGetValue(key, out value)) return value;
-            return global::Xamarin.Forms.Application.Current.Resources[key];
+            return Xamarin.Forms.Application.Current.Resources[key];
         }
     }
 }
-#pragma warning restore CS0108
-#pragma warning restore CS0162
-#pragma warning restore CS1998
-#pragma warning restore CS0219
-#pragma warning restore CS0414
-#pragma warning restore IDE0051
