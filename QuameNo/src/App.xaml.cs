@@ -53,23 +53,23 @@ namespace QuameNo
 
                 if (Globals.gIsDevMode)
                 {
-                    string vTEMP = await IOUtil.LoadLocalURL(IOUtil.KEY_ServerURL_DEV);
+                    string vStoredURL = await IOUtil.LoadLocalURL(IOUtil.KEY_ServerURL_DEV);
                     
                     // With nothing stored, the development address keeps its existing value.
-                    if (! string.IsNullOrWhiteSpace(vTEMP))
+                    if (! string.IsNullOrWhiteSpace(vStoredURL))
                     {
-                        Globals.gDevelopmentURL = vTEMP;
+                        Globals.gDevelopmentURL = vStoredURL;
                     }
                 }
 
                 else
                 {
                     /// Non-Blocking
-                    string vTEMP2 = await IOUtil.LoadLocalURL(IOUtil.KEY_ServerURL);
+                    string vStoredURL = await IOUtil.LoadLocalURL(IOUtil.KEY_ServerURL);
 
                     // A blank stored production address always replaces the current value with an
                     // empty string, unlike the development branch.
-                    Globals.gProductionURL = string.IsNullOrWhiteSpace(vTEMP2) ? string.Empty : vTEMP2;
+                    Globals.gProductionURL = string.IsNullOrWhiteSpace(vStoredURL) ? string.Empty : vStoredURL;
                 }
 
                 #endregion

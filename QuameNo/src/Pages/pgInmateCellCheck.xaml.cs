@@ -326,8 +326,8 @@ namespace QuameNo.Pages
 						throw new Exception("No inmate details were returned from the server!", new NullReferenceException("Inmate details were null"));
 					}
 
-					var path = new popInmateDetails(inmateInfoResult);
-					var popup = new PopupBase(path, 0.9);
+					var popDetails = new popInmateDetails(inmateInfoResult);
+					var popup = new PopupBase(popDetails, 0.9);
 
 					//Dismiss the indicator
 					await Indicator.Dismiss();

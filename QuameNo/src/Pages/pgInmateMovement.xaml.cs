@@ -343,13 +343,13 @@ namespace QuameNo.Pages
                     if (result == null)
                         throw new Exception("No inmate details were returned from the server!", new NullReferenceException("Inmate details were null"));
 
-                    var PopupRoot = new popInmateDetails(result);
-                    var _Popup = new PopupBase(PopupRoot, 0.90);
+                    var popDetails = new popInmateDetails(result);
+                    var popup = new PopupBase(popDetails, 0.90);
 
                     await Indicator.Dismiss();
 
                     //Shows the inmate details in a popup
-                    await PopupNavigation.Instance.PushAsync(_Popup, true);
+                    await PopupNavigation.Instance.PushAsync(popup, true);
                 }
             }
             catch (Exception ex)

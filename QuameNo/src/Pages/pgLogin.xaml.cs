@@ -124,14 +124,14 @@ namespace QuameNo.Pages
             this.btn_Settings.IsEnabled = this.btn_Cancel.IsEnabled = this.btn_Submit.IsEnabled = enabled;
         }
         #endregion
-        #region ToggletStatusLabel
+        #region ToggleStatusLabel
         /// <summary>
         /// The message is always replaced, even when hiding, and falls back to the default
         /// login-failed text.
         /// </summary>
-        void ToggleStatusLabel(bool visible, string messgae = "Login failed! Please try again...")
+        void ToggleStatusLabel(bool visible, string message = "Login failed! Please try again...")
         {
-            this.label_StatusMsg.Text = messgae;
+            this.label_StatusMsg.Text = message;
 
             if (visible)
             {
@@ -216,9 +216,9 @@ namespace QuameNo.Pages
         {
             // ClassId ties the Settings label and buttons to one handler; any sender that is
             // neither a Button nor a Label throws an InvalidCastException here.
-            string bs = sender is Button ? ((Button)sender).ClassId : ((Label)sender).ClassId;
+            string classId = sender is Button ? ((Button)sender).ClassId : ((Label)sender).ClassId;
 
-            switch (bs)
+            switch (classId)
             {
                 case "Settings":
                     Logger.Output("Opening settings...", TAG);

@@ -64,9 +64,9 @@ namespace QuameNo.Pages
 
             // Wide windows (over 575) get a 10% side margin; narrower ones get 20% of that, so a
             // width of 400 gives 40 minus 32, an 8-unit margin.
-            double MakeToast = width > 575 ? width * 0.10 : (width * 0.10) - ((width * 0.10) * 0.8);
+            double margin = width > 575 ? width * 0.10 : (width * 0.10) - ((width * 0.10) * 0.8);
 
-            MainStack.Margin = new Thickness(MakeToast, 10, MakeToast, 10);
+            MainStack.Margin = new Thickness(margin, 10, margin, 10);
         }
 
         async void NavButtonClick(object sender, EventArgs e)

@@ -66,8 +66,8 @@ namespace QuameNo.Pages {
 			// Above 575 wide the side margin is 10% of the width; narrower windows keep only a
 			// fifth of that. E.g. width 1000 gives 100 each side; width 500 gives 50 - 40 = 10
 			// each side.
-			var tmp = width > 575 ? (width * 0.1) : ((width * 0.1) - ((width * 0.1) * 0.8));
-			MainStack.Margin = new Thickness(tmp, 0, tmp, 10);
+			var margin = width > 575 ? (width * 0.1) : ((width * 0.1) - ((width * 0.1) * 0.8));
+			MainStack.Margin = new Thickness(margin, 0, margin, 10);
 		}
 		#endregion
 
@@ -208,14 +208,14 @@ namespace QuameNo.Pages {
 					else {
 						SoundUtil.PlaySound(SoundUtil.Sound.Pass);
 						// add photos to the tiles
-						foreach (var i in Globals.gInmateCollection) {
+						foreach (var inmate in Globals.gInmateCollection) {
 							// Each result gets an Image whose Source is bound through
 							// ByteToImageConverter to the item's own "Photo" bytes, set up in a
 							// loop over the returned collection.
 							var binding = new Binding("Photo",
-								BindingMode.Default, new ByteToImageConverter(), source: i);
-							i.Image = new Image();
-							((Image)i.Image).SetBinding(Image.SourceProperty, binding);
+								BindingMode.Default, new ByteToImageConverter(), source: inmate);
+							inmate.Image = new Image();
+							((Image)inmate.Image).SetBinding(Image.SourceProperty, binding);
 						}
 					}
 					// update labels
