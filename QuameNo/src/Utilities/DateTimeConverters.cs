@@ -31,7 +31,7 @@ namespace QuameNo.Utilities
     /// </summary>
     public class CurrentTimeConverter : IValueConverter
     {
-        private const string TAG = "CurrentDateConverter.TAG";
+        private const string TAG = "CurrentTimeConverter.TAG";
 
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {

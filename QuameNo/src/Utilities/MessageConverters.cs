@@ -129,7 +129,7 @@ namespace QuameNo.Utilities
 
     public class TransactionResponseHeaderConverter : IValueConverter
     {
-        private const string TAG = "TransactionResponseHeaderConverter .TAG";
+        private const string TAG = "TransactionResponseHeaderConverter.TAG";
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
@@ -196,7 +196,7 @@ namespace QuameNo.Utilities
     }
     public class TransactionResponseDetailConverter : IValueConverter
     {
-        private const string TAG = "TransactionResponseDetailsConverter";
+        private const string TAG = "TransactionResponseDetailConverter.TAG";
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
