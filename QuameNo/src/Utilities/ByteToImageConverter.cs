@@ -36,11 +36,7 @@ namespace QuameNo.Utilities
                     // The factory builds a new MemoryStream on every call over the same array. The
                     // source can therefore be read more than once, since each read gets a fresh
                     // stream.
-                    source = ImageSource.FromStream(() =>
-                    {
-                        Stream stream = new MemoryStream(imgArray);
-                        return stream;
-                    });
+                    source = ImageSource.FromStream(() => new MemoryStream(imgArray));
                 }
                 catch (Exception e)
                 {
