@@ -111,6 +111,6 @@ namespace BRILELIN.JMS.PocketJMS3
     #endregion
 
 
-  } // LogonResponse
+  } // clsLogonResponse
 
 } // BRILELIN.JMS.PocketJMS3
